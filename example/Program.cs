@@ -27,13 +27,14 @@ application.Initialize();
 T Options<T>() where T : class => application.ServiceProvider.GetRequiredService<IOptions<T>>().Value;
 
 var localization = Options<AbpLocalizationOptions>();
+var fileSets = Options<AbpVirtualFileSystemOptions>().FileSets;
 foreach (var resource in localization.Resources.Values)
 {
     Console.WriteLine($"Resource {resource.ResourceName}: type {resource.ResourceType.FullName}, default culture {resource.DefaultCultureName}, " +
                       $"base types [{string.Join(", ", resource.BaseResourceTypes.Select(type => type.FullName))}], JSON [{string.Join(", ", resource.VirtualJsonPaths)}]");
     foreach (var path in resource.VirtualJsonPaths)
     {
-        foreach (var file in Options<AbpVirtualFileSystemOptions>().FileSets.SelectMany(fileSet => fileSet.GetDirectoryContents(path)).OrderBy(file => file.Name))
+        foreach (var file in fileSets.SelectMany(fileSet => fileSet.GetDirectoryContents(path)).OrderBy(file => file.Name))
         {
             using var stream = file.CreateReadStream();
             Console.WriteLine($"  {path}/{file.Name}: culture {JsonDocument.Parse(stream).RootElement.GetProperty("culture").GetString()}");

@@ -34,8 +34,7 @@ namespace Volo.Abp.Localization
         public LocalizationResource Add<TResource>(string defaultCultureName)
         {
             var resourceType = typeof(TResource);
-            var resourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()?.Name
-                               ?? resourceType.FullName!;
+            var resourceName = resourceType.GetCustomAttribute<LocalizationResourceNameAttribute>()!.Name;
             var resource = new LocalizationResource(resourceType, resourceName, defaultCultureName);
             Add(resourceName, resource);
             return resource;
