@@ -19,53 +19,53 @@ public static class DateConvertToChineseHelper
     {
         // Works on the decimal text, so each digit maps to one character with no place-value
         // words.
-        string unit = number.ToString();
+        string digits = number.ToString();
 
-        string amount = "";
+        string result = "";
 
-        for (int i = 0; i < unit.Length; i++)
+        for (int i = 0; i < digits.Length; i++)
 
         {
             // Each character is one digit 0 to 9; for example, 305 becomes "三〇五".
-            int cliped = Convert.ToInt16(unit[i].ToString());
+            int digit = Convert.ToInt16(digits[i].ToString());
 
-            switch (cliped)
+            switch (digit)
             {
                 // Zero is written as 〇 so that digit-by-digit years keep their length.
                 case 0:
-                    amount = amount + "〇";
+                    result = result + "〇";
                     continue;
                 case 1:
-                    amount = amount + "一";
+                    result = result + "一";
                     break;
                 case 2:
-                    amount = amount + "二";
+                    result = result + "二";
                     break;
                 case 3:
-                    amount = amount + "三";
+                    result = result + "三";
                     break;
                 case 4:
-                    amount = amount + "四";
+                    result = result + "四";
                     break;
                 case 5:
-                    amount = amount + "五";
+                    result = result + "五";
                     break;
                 case 6:
-                    amount = amount + "六";
+                    result = result + "六";
                     break;
                 case 7:
-                    amount = amount + "七";
+                    result = result + "七";
                     break;
                 case 8:
-                    amount = amount + "八";
+                    result = result + "八";
                     break;
                 case 9:
-                    amount = amount + "九";
+                    result = result + "九";
                     break;
             }
         }
 
-        return amount;
+        return result;
     }
 
     #endregion 阿拉伯数字转换成大写数字
@@ -79,7 +79,7 @@ public static class DateConvertToChineseHelper
     /// <returns></returns>
     public static string MonthToUpper(int month)
     {
-        string amount = "";
+        string result = "";
         // Months 1 to 9 are a single character; for example, 7 gives "七".
         if (month < 10)
         {
@@ -90,15 +90,15 @@ public static class DateConvertToChineseHelper
             // 10 is just "十", with no leading one.
             if (month == 10)
             {
-                amount = "十";
+                result = "十";
             }
             else
             {
                 // 11 and 12 become "十一" and "十二"; the same rule serves days 11 to 19.
-                amount = "十" + NumberToUpper(month - 10);
+                result = "十" + NumberToUpper(month - 10);
             }
         }
-        return amount;
+        return result;
     }
 
     #endregion 月 转为大写
@@ -119,16 +119,16 @@ public static class DateConvertToChineseHelper
         }
         else
         {
-            string unit = day.ToString();
+            string digits = day.ToString();
             // For two-digit days 20 or more, a trailing zero drops the units digit: 30 gives "三十".
-            if (unit[1] == '0')
+            if (digits[1] == '0')
             {
-                return NumberToUpper(Convert.ToInt16(unit[0].ToString())) + "十";
+                return NumberToUpper(Convert.ToInt16(digits[0].ToString())) + "十";
             }
             else
             {
                 // Otherwise tens digit, "十", then units digit: 25 gives "二十五".
-                return NumberToUpper(Convert.ToInt16(unit[0].ToString())) + "十" + NumberToUpper(Convert.ToInt16(unit[1].ToString()));
+                return NumberToUpper(Convert.ToInt16(digits[0].ToString())) + "十" + NumberToUpper(Convert.ToInt16(digits[1].ToString()));
             }
         }
     }
@@ -137,11 +137,7 @@ public static class DateConvertToChineseHelper
 
     public static string DateToUpper(DateTime date)
     {
-        int year = date.Year;
-        int month = date.Month;
-        int day = date.Day;
-
         // Result has the form year digits + 年 + month + 月 + day + 日, with no separators.
-        return NumberToUpper(year) + "年" + MonthToUpper(month) + "月" + DayToUpper(day) + "日";
+        return NumberToUpper(date.Year) + "年" + MonthToUpper(date.Month) + "月" + DayToUpper(date.Day) + "日";
     }
 }
