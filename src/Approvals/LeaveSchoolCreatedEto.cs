@@ -31,7 +31,7 @@ public class LeaveSchoolCreatedEto
     /// </summary>
     public bool IsSetLoginUserInactive { get; set; } = default;
     public bool IsSetStudentInactive { get; set; } = default;
-    public bool IsCloseSubscription { get; set; } = default!;
+    public bool IsCloseSubscription { get; set; } = default;
     public bool IsSendSmsToApplicantParents { get; set; } = default;
     public bool IsSendSmsToApplicant { get; set; } = default;
 
